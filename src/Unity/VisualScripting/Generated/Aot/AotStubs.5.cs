@@ -11,7 +11,7 @@ using Unity.Collections.LowLevel.Unsafe;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Equality() {

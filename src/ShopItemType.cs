@@ -1,0 +1,5 @@
+public enum ShopItemType
+{
+    Ingredient,
+    Recipe
+}
