@@ -453,16 +453,19 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>
+    /// The log goes to standard error, apart from what the game shows.
+    /// </summary>
     public static class Debug
     {
         public static void Log(object message)
         {
-            Console.WriteLine(message);
+            Console.Error.WriteLine(message);
         }
 
         public static void LogWarning(object message)
         {
-            Console.WriteLine("Warning: " + message);
+            Console.Error.WriteLine("Warning: " + message);
         }
     }
 
