@@ -94,6 +94,9 @@ public static class Program
         Console.WriteLine($"Book: page {Text("BookPage")} ({bookPage})");
         IEnumerable<string> shop = Texts("ItemName").Zip(Texts("BuyingCost"), (item, cost) => $"{item.text} {cost.text}");
         Console.WriteLine($"Shop: {string.Join(", ", shop)}");
+        Settings settings = UnityEngine.Object.FindAnyObjectByType<Settings>();
+        string fullscreen = settings.fullscreenToggle.isOn ? "fullscreen" : "windowed";
+        Console.WriteLine($"Settings: volume {settings.volumeSlider.value}, {fullscreen}, {settings.resolutionDropdown.options[settings.resolutionDropdown.value]}");
         if (Text("TooltipText") != null)
             Console.WriteLine($"Tooltip: {Text("TooltipText")} {Text("TooltipCost")}");
     }
