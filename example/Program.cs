@@ -64,8 +64,8 @@ public static class Program
             object argument = words.Count > 2 ? words[2] : null;
             if (target != null)
                 target.SendMessage(words[1], argument);
-            foreach (TMP_Text entry in entries)
-                entry.gameObject.SendMessageUpwards(words[1], argument);
+            else
+                entries.ForEach(entry => entry.gameObject.SendMessageUpwards(words[1], argument));
             return true;
         }
         DialogueRunner dialogueRunner = UnityEngine.Object.FindAnyObjectByType<DialogueRunner>();
