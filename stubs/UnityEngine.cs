@@ -510,6 +510,11 @@ namespace UnityEngine
             return File.Exists(FilePath) ? JsonUtility.FromJson<Store>(File.ReadAllText(FilePath)) : new Store();
         }
 
+        private static void Write(Store store)
+        {
+            File.WriteAllText(FilePath, JsonUtility.ToJson(store));
+        }
+
         private static T Get<T>(Func<Store, Dictionary<string, T>> table, string key, T defaultValue)
         {
             return table(Read()).TryGetValue(key, out T value) ? value : defaultValue;
@@ -519,7 +524,7 @@ namespace UnityEngine
         {
             Store store = Read();
             table(store)[key] = value;
-            File.WriteAllText(FilePath, JsonUtility.ToJson(store));
+            Write(store);
         }
 
         public static bool HasKey(string key)
@@ -534,7 +539,7 @@ namespace UnityEngine
             store.strings.Remove(key);
             store.ints.Remove(key);
             store.floats.Remove(key);
-            File.WriteAllText(FilePath, JsonUtility.ToJson(store));
+            Write(store);
         }
 
         public static string GetString(string key, string defaultValue = "")
