@@ -30,16 +30,19 @@ public class BookMenu : MonoBehaviour
     {
         // Starts at 1 for the tutorial page, plus one for each drink not in closedDrinks.
         availablePages = 1;
+        pageNum = 1;
         foreach (Drink drink in pages)
         {
             if (!GlobalLists.instance.closedDrinks.Contains(drink))
             {
                 availablePages++;
+                if (Array.IndexOf(pages, drink) < currPage)
+                    pageNum++;
             }
         }
-        // Page 0 is the tutorial, so drink page n reads pages[n - 1] and the shown number is
-        // currPage + 1.
-        pageNumber.text = $"{currPage + 1}/{availablePages}";
+        // Page 0 is the tutorial, so drink page n reads pages[n - 1]; the shown number counts the
+        // open pages up to currPage, as PageListed does.
+        pageNumber.text = $"{pageNum}/{availablePages}";
     }
     public void PageListed(int direction)
     {

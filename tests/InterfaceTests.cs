@@ -50,12 +50,14 @@ public class InterfaceTests : SceneTest
         GameObject.Find("Shop").SendMessage("OpenIngredients");
         Assert.Equal(GlobalLists.instance.closedInfredients.Select(i => i.ingredientName), Texts("ItemName").Select(t => t.text));
         GameObject.Find("Shop").SendMessage("OpenDrinks");
+        for (int i = 0; i < 12; i++)
+            Page(1);
 
         BuyButton("Vodka Soda").onClick.Invoke();
 
         Assert.DoesNotContain(DrinkAt(15), GlobalLists.instance.closedDrinks);
         Assert.Equal("30$", MoneyLabel);
-        Assert.Equal("1/12", Text("BookPage").text);
+        Assert.Equal("12/12", Text("BookPage").text);
         Assert.Equal(11, Texts("ItemName").Length);
         Assert.Contains("\"vodka_soda\"", PlayerPrefs.GetString("Save"));
 
