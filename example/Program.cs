@@ -18,12 +18,7 @@ public static class Program
             Console.WriteLine("Usage: dotnet run --project example -- new|continue");
             return 1;
         }
-        GameScene.Build();
-        GameManager.instance.isGameNew = args[0] == "new";
-        GameManager.instance.sceneIndex = 1;
-        Engine.Frame();
-        GameManager.instance.Init();
-        Engine.Frame();
+        Start(args[0] == "new");
         PrintScreen();
         PrintState();
 
@@ -47,6 +42,20 @@ public static class Program
             PrintState();
         }
         return 0;
+    }
+
+    /// <summary>
+    /// What the main menu hands on to scene 1: the scene loads, a new or a saved game is set,
+    /// then the first frame, GameManager.Init and a frame run.
+    /// </summary>
+    public static void Start(bool isGameNew)
+    {
+        GameScene.Build();
+        GameManager.instance.isGameNew = isGameNew;
+        GameManager.instance.sceneIndex = 1;
+        Engine.Frame();
+        GameManager.instance.Init();
+        Engine.Frame();
     }
 
     /// <summary>

@@ -27,17 +27,12 @@ public abstract class SceneTest
     }
 
     /// <summary>
-    /// What the start does: the scene, the first frame, GameManager.Init and a frame.
+    /// The scene of an earlier start is unloaded, then the game starts as the start runs it.
     /// </summary>
     protected static void StartGame(bool isGameNew)
     {
         Engine.Clear();
-        GameScene.Build();
-        GameManager.instance.isGameNew = isGameNew;
-        GameManager.instance.sceneIndex = 1;
-        Engine.Frame();
-        GameManager.instance.Init();
-        Engine.Frame();
+        Program.Start(isGameNew);
     }
 
     protected static DialogueRunner Runner => Object.FindAnyObjectByType<DialogueRunner>();
