@@ -38,7 +38,7 @@ public class SaveLoadManager : MonoBehaviour
         using (BinaryWriter writer = new BinaryWriter(File.Create(savePath)))
         {
             writer.Write(data.currDay);
-            writer.Write(Convert.ToSingle(data.currMoney));
+            writer.Write(data.currMoney);
             writer.Write(data.flags.Count);
             foreach (var kvp in data.flags)
             {

@@ -46,10 +46,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_InputSystem_XR_TrackedPoseDriver_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            // The explicit cast calls UnityEngine.Object's implicit bool conversion, the truth
+            // The assignment calls UnityEngine.Object's implicit bool conversion, the truth
             // test applied to object references. It returns false for null and for a destroyed
             // object, so with a null operand it yields false here.
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             // The one-operand instantiation, StaticFunctionInvoker<UnityEngine.Object, bool>, is a
             // separate generic type from the two-operand one. It has to be referenced on its own,
             // with its own pair of Invoke calls.
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object. The operand type stays UnityEngine.Object rather than the UI
             // module type.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The stubs for this type repeat the pattern in full, so deleting one section does not
             // remove the shared operators while any other section still references them.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The truth test here follows the same rule as everywhere in this class: null or
             // destroyed gives false, and a live object gives true.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Each type gets three stubs, one each for the bool conversion, == and !=. A visual
             // script can only use, on these types, an operator whose path has been compiled.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // between two of them compares object identity, with a destroyed object counting as
             // null.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Touch simulation is handled the same way. The null operands mean none of these calls
             // depends on any live object at build time.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The text types below go through the same UnityEngine.Object operators as the input
             // types above. Only the stub names tie them to TMPro.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshPro_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Asset types reach the same operators through UnityEngine.Object as components do.
             // The null and destroyed-object rules apply to them unchanged.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operands are still UnityEngine.Object, so the same two invoker instantiations
             // cover this type as well.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Comparing two input field references with == is an identity test under
             // UnityEngine.Object's rules. It is not a comparison of their text content.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This section has only the bool-conversion stub. Its conversion is still covered by
             // the same UnityEngine.Object operator and one-operand invoker as every other section.
             UnityEngine.Object __i0 = null;
-            var __r0 = (bool)__i0;
+            bool __r0 = __i0;
             var __f0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             __f0.Invoke(null, __i0);
             __f0.Invoke(null);

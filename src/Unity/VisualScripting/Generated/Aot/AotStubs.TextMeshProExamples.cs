@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = null;
 			// Resolves to UnityEngine.Object's implicit conversion to bool. It yields false for a
 			// null reference and for a destroyed object. Here a is null, so the result is false.
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			// Single-operand shape: one UnityEngine.Object in, bool out. Other type arguments
 			// would emit an instantiation that does not match the conversion's signature.
 			StaticFunctionInvoker
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark02_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark03_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_Benchmark04_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_CameraController_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_ObjectSpin_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_ShaderPropAnimator_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_SimpleScript_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_SkewTextExample_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TeleType_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TextConsoleSimulator_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -716,7 +716,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TextMeshProFloatingText_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -769,7 +769,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TextMeshSpawner_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -822,7 +822,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TMPro_InstructionOverlay_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -875,7 +875,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TMP_ExampleScript_01_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -928,7 +928,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TMP_FrameRateCounter_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -981,7 +981,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TMP_TextEventCheck_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker
@@ -1034,7 +1034,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_Examples_TMP_TextInfoDebugTool_op_Implicit()
 		{
 			UnityEngine.Object a = null;
-			var result_of_op_Implicit = (bool)a;
+			bool result_of_op_Implicit = a;
 			StaticFunctionInvoker
 					<UnityEngine.Object, bool> invoker_0 =
 						new StaticFunctionInvoker

@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp5 = (bool)anonInstance0;
+				bool temp5 = anonInstance0;
 				var temp6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp6.Invoke(default, anonInstance0);
 				temp6.Invoke(default);
@@ -60,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp11 = (bool)anonInstance0;
+				bool temp11 = anonInstance0;
 				var temp12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp12.Invoke(default, anonInstance0);
 				temp12.Invoke(default);
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp17 = (bool)anonInstance0;
+				bool temp17 = anonInstance0;
 				var temp18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp18.Invoke(default, anonInstance0);
 				temp18.Invoke(default);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp23 = (bool)anonInstance0;
+				bool temp23 = anonInstance0;
 				var temp24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp24.Invoke(default, anonInstance0);
 				temp24.Invoke(default);
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp29 = (bool)anonInstance0;
+				bool temp29 = anonInstance0;
 				var temp30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp30.Invoke(default, anonInstance0);
 				temp30.Invoke(default);
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp35 = (bool)anonInstance0;
+				bool temp35 = anonInstance0;
 				var temp36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp36.Invoke(default, anonInstance0);
 				temp36.Invoke(default);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp41 = (bool)anonInstance0;
+				bool temp41 = anonInstance0;
 				var temp42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp42.Invoke(default, anonInstance0);
 				temp42.Invoke(default);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp47 = (bool)anonInstance0;
+				bool temp47 = anonInstance0;
 				var temp48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp48.Invoke(default, anonInstance0);
 				temp48.Invoke(default);
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Shadow_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp53 = (bool)anonInstance0;
+				bool temp53 = anonInstance0;
 				var temp54 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp54.Invoke(default, anonInstance0);
 				temp54.Invoke(default);
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp59 = (bool)anonInstance0;
+				bool temp59 = anonInstance0;
 				var temp60 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp60.Invoke(default, anonInstance0);
 				temp60.Invoke(default);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp65 = (bool)anonInstance0;
+				bool temp65 = anonInstance0;
 				var temp66 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp66.Invoke(default, anonInstance0);
 				temp66.Invoke(default);
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp71 = (bool)anonInstance0;
+				bool temp71 = anonInstance0;
 				var temp72 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp72.Invoke(default, anonInstance0);
 				temp72.Invoke(default);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp77 = (bool)anonInstance0;
+				bool temp77 = anonInstance0;
 				var temp78 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp78.Invoke(default, anonInstance0);
 				temp78.Invoke(default);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp83 = (bool)anonInstance0;
+				bool temp83 = anonInstance0;
 				var temp84 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp84.Invoke(default, anonInstance0);
 				temp84.Invoke(default);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp89 = (bool)anonInstance0;
+				bool temp89 = anonInstance0;
 				var temp90 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp90.Invoke(default, anonInstance0);
 				temp90.Invoke(default);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp95 = (bool)anonInstance0;
+				bool temp95 = anonInstance0;
 				var temp96 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp96.Invoke(default, anonInstance0);
 				temp96.Invoke(default);
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp101 = (bool)anonInstance0;
+				bool temp101 = anonInstance0;
 				var temp102 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp102.Invoke(default, anonInstance0);
 				temp102.Invoke(default);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp107 = (bool)anonInstance0;
+				bool temp107 = anonInstance0;
 				var temp108 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp108.Invoke(default, anonInstance0);
 				temp108.Invoke(default);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit() {
 				UnityEngine.Object anonInstance0 = null;
-				bool temp113 = (bool)anonInstance0;
+				bool temp113 = anonInstance0;
 				var temp114 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 				temp114.Invoke(default, anonInstance0);
 				temp114.Invoke(default);
