@@ -64,14 +64,14 @@ public class BookMenu : MonoBehaviour
             tutorPage.SetActive(true);
             return;
         }
-        var x= string.Empty;
+        var ingredientsText = string.Empty;
         foreach (Ingredient i in pages[currPage-1].allIngredients)
         {
-            x += i.ingredientName + "\n";
+            ingredientsText += i.ingredientName + "\n";
         }
 
         tutorPage.SetActive(false);
-        drinkIndregients.text = x;
+        drinkIndregients.text = ingredientsText;
         drinkDescription.text = pages[currPage-1].DrinkDescription;
         drinkTitle.text = pages[currPage-1].DrinkName;
         drinksprite.sprite = pages[currPage-1].sprite;

@@ -19,8 +19,7 @@ public static class SaveLoad
     {
         if (File.Exists(path))
         {
-            SaveData data = JsonUtility.FromJson<SaveData>(File.ReadAllText(path));
-            return data;
+            return JsonUtility.FromJson<SaveData>(File.ReadAllText(path));
         }
         else
         {
